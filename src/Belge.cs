@@ -1,0 +1,11 @@
+using System;
+
+namespace EFaturaRALROVAN
+{
+    /// <summary>
+    /// A document attached to an invoice.
+    /// </summary>
+    class Belge
+    {
+    }
+}

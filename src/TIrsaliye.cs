@@ -1,0 +1,11 @@
+using System;
+
+namespace EFaturaRALROVAN
+{
+    /// <summary>
+    /// One waybill (irsaliye) that an invoice refers to.
+    /// </summary>
+    class TIrsaliye
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace EFaturaRALROVAN
+{
+    /// <summary>
+    /// The discount (iskonto) of an invoice.
+    /// </summary>
+    class TIskonto
+    {
+    }
+}
