@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Net;
 using System.ServiceModel;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -250,9 +249,13 @@ namespace EFaturaServiceStub
             return hatalar.Count == 0 ? Basarili(cevap) : Hata(cevap, string.Join("; ", hatalar));
         }
 
-        private static string Html(string metin)
+        /// <summary>
+        /// An HTML page whose body holds the given heading and paragraphs, escaped as XML text.
+        /// </summary>
+        private static string Html(string baslik, params string[] paragraflar)
         {
-            return WebUtility.HtmlEncode(metin);
+            XElement govde = new XElement("body", new XElement("h1", baslik), paragraflar.Select(p => new XElement("p", p)));
+            return new XElement("html", govde).ToString(SaveOptions.DisableFormatting);
         }
 
         private static string Tutar(TKayit kayit)
@@ -332,8 +335,7 @@ namespace EFaturaServiceStub
         {
             TKayit kayit = Bul(kutu, id);
             if (kayit == null) return Hata(new InvoicePreviewResponse(), Bilinmeyen + id);
-            string html = "<html><body><h1>" + Html(kayit.Bilgi.InvoiceNumber) + "</h1><p>Alıcı: " + Html(kayit.Model.ReceiverVknTckn)
-                + "</p><p>Tutar: " + Tutar(kayit) + "</p><p>" + Html(kayit.Model.Note) + "</p></body></html>";
+            string html = Html(kayit.Bilgi.InvoiceNumber, "Alıcı: " + kayit.Model.ReceiverVknTckn, "Tutar: " + Tutar(kayit), kayit.Model.Note);
             return Basarili(new InvoicePreviewResponse { Result = new ViewResult { Html = html } });
         }
 
@@ -543,7 +545,7 @@ namespace EFaturaServiceStub
             TKayit kayit = Bul(fGelen, invoiceId);
             if (kayit == null) return Hata(cevap, Bilinmeyen + invoiceId);
             if (kayit.Bilgi.Status == "ALINDI") return Hata(cevap, "invoice " + invoiceId + " is not answered yet");
-            cevap.Result = new ViewResult { Html = "<html><body><h1>" + Html(kayit.Bilgi.InvoiceNumber) + "</h1><p>" + kayit.Bilgi.Status + "</p></body></html>" };
+            cevap.Result = new ViewResult { Html = Html(kayit.Bilgi.InvoiceNumber, kayit.Bilgi.Status) };
             return Basarili(cevap);
         }
 
