@@ -220,7 +220,8 @@ namespace EFaturaServiceStub
         {
             List<InvoiceInfo> tutulan = new List<InvoiceInfo>();
             List<string> hatalar = new List<string>();
-            for (int i = 0; i < (faturalar ?? new InvoiceBaseModel[0]).Length; i++)
+            faturalar = faturalar ?? new InvoiceBaseModel[0];
+            for (int i = 0; i < faturalar.Length; i++)
             {
                 InvoiceBaseModel f = faturalar[i];
                 InvoiceZipModel zip = f as InvoiceZipModel;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.ServiceModel;
 using System.Text;
 using System.Xml.Serialization;
 using EFaturaRALROVAN.EPlatformEFaturaService;
