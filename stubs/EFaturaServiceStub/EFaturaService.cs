@@ -225,8 +225,8 @@ namespace EFaturaServiceStub
             {
                 InvoiceBaseModel f = faturalar[i];
                 InvoiceZipModel zip = f as InvoiceZipModel;
-                TKayit kayit = new TKayit { Model = f as InvoiceModel, Dosya = zip == null ? null : IlkGirdi(zip.ZipFile) };
-                if (zip != null) kayit.Model = new InvoiceModel { UUID = f.UUID, ReceiverVknTckn = f.ReceiverVknTckn, ReceiverAlias = f.ReceiverAlias, IsEArchive = f.IsEArchive };
+                InvoiceModel model = f as InvoiceModel ?? new InvoiceModel { UUID = f.UUID, ReceiverVknTckn = f.ReceiverVknTckn, ReceiverAlias = f.ReceiverAlias, IsEArchive = f.IsEArchive };
+                TKayit kayit = new TKayit { Model = model, Dosya = zip == null ? null : IlkGirdi(zip.ZipFile) };
                 Guid g;
                 string hata = null;
                 if (zip != null && kayit.Dosya == null) hata = "ZipFile is not a zip with an entry";
