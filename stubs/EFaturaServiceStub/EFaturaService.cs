@@ -78,9 +78,12 @@ namespace EFaturaServiceStub
             return cevap;
         }
 
+        /// <summary>
+        /// Ids are GUIDs, so letter case does not tell two apart.
+        /// </summary>
         private static TKayit Bul(List<TKayit> kutu, string id)
         {
-            return kutu.FirstOrDefault(k => k.Bilgi.Id == id);
+            return kutu.FirstOrDefault(k => string.Equals(k.Bilgi.Id, id, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace EFaturaRALROVAN.Tests
         public void Sending_KeepsTheGoodInvoicesAndNamesTheOnesThatFail()
         {
             c.InvoiceAddPrefix(1, "RED", true);
-            string kullanilan = c.SendInvoice(new[] { new InvoiceModel { ReceiverVknTckn = ServisFixture.Diger } }).Result.Single().Id;
+            string kullanilan = c.SendInvoice(new[] { new InvoiceModel { ReceiverVknTckn = ServisFixture.Diger } }).Result.Single().Id.ToUpperInvariant();
             SendInvoiceResponseList r = c.SendInvoice(new[]
             {
                 new InvoiceModel { UUID = "guid-değil", ReceiverVknTckn = ServisFixture.Diger },
