@@ -221,6 +221,7 @@ namespace EFaturaRALROVAN.Tests
             Assert.Contains(ServisFixture.Musteri, xml);
             Assert.Contains(id.ToString(), xml);
 
+            Assert.False(c.SendSignedAccountApplicaionFile(id, new EFaturaServiceFileModel()).IsSucceeded);
             Assert.True(c.SendSignedAccountApplicaionFile(id, new EFaturaServiceFileModel { FileName = dosya.FileName, FileSource = dosya.FileSource }).IsSucceeded);
             Assert.DoesNotContain(id, c.GetWaitingAccountApplicaions().Result ?? new Guid[0]);
         }

@@ -138,7 +138,6 @@ namespace EFaturaRALROVAN.Tests
             FaultException hata = Assert.ThrowsAny<FaultException>(() => c.GetUnSignedWaitingAccountApplicaionFile(id));
             Assert.Contains(id + " is not waiting", hata.Message);
             Assert.False(c.SendSignedAccountApplicaionFile(id, new EFaturaServiceFileModel { FileSource = new byte[] { 1 } }).IsSucceeded);
-            Assert.False(c.SendSignedAccountApplicaionFile(ServisFixture.Basvuru, new EFaturaServiceFileModel()).IsSucceeded);
         }
     }
 }
